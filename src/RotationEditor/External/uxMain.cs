@@ -20,7 +20,7 @@ namespace RotationEditor {
         private void uxBrowseFds_Click(object sender, EventArgs e) {
             if (uxGrabMapDirectory.ShowDialog() == DialogResult.OK) {
                 uxMapDirectory.Text = uxGrabMapDirectory.SelectedPath;
-                uxConfigPath.Text = uxMapDirectory.Text + "\\data\\svrcfg_cnc.ini";
+                uxConfigPath.Text = Path.Combine(uxMapDirectory.Text, "data", "svrcfg_cnc.ini");
             }
         }
 
@@ -64,7 +64,7 @@ namespace RotationEditor {
         private void uxBrowseConfig_Click(object sender, EventArgs e) {
             uxGrabServerConfig.Title = "Select your server config file (usually svrcfg_cnc.ini)";
             uxGrabServerConfig.Filter = "INI Files (*.ini)|*.ini";
-            uxGrabServerConfig.InitialDirectory = uxMapDirectory.Text + "\\data\\";
+            uxGrabServerConfig.InitialDirectory = Path.Combine(uxMapDirectory.Text, "data");
             if (uxGrabServerConfig.ShowDialog() == DialogResult.OK) {
                 uxConfigPath.Text = uxGrabServerConfig.FileName;
             }
