@@ -136,7 +136,7 @@ namespace RotationEditor.Tests {
             String[] rotation = Enumerable.Range(0, 11).Select(i => String.Format("MapName{0:00}=M{0}.mix", i)).ToArray();
             Load(new[] { "; comment", "[Settings]", "", "MapName=M0.mix" }.Concat(rotation).Concat(new[] { "Port=4848" }).ToArray());
             Press("uxOutputToFile");
-            String[] expected = new[] { "[Settings]", "Port=4848", "MapName=M0.mix" }.Concat(rotation).ToArray();
+            String[] expected = new[] { "; comment", "[Settings]", "Port=4848", "MapName=M0.mix" }.Concat(rotation).ToArray();
             Assert.Equal(expected, File.ReadAllLines(m_Config));
             Assert.Equal(String.Empty, m_DialogCaption);
         }

@@ -56,6 +56,8 @@ namespace RotationEditor {
                                 m_ServerConfig.AppendLine(temp);
                         }
                     }
+                    else
+                        m_ServerConfig.AppendLine(temp);
                 }
                 load = true;
             }
