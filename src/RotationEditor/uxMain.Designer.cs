@@ -41,11 +41,11 @@ namespace RotationEditor {
             this.uxBrowseConfig = new System.Windows.Forms.Button();
             this.uxLoadMaps = new System.Windows.Forms.Button();
             this.uxClose = new System.Windows.Forms.Button();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.uxLogo = new System.Windows.Forms.PictureBox();
+            this.uxCopyright = new System.Windows.Forms.Label();
             this.uxAvailableMapsGroup.SuspendLayout();
             this.uxInstalledMapsGroup.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uxLogo)).BeginInit();
             this.SuspendLayout();
             // 
             // uxAvailableMaps
@@ -231,33 +231,33 @@ namespace RotationEditor {
             this.uxClose.UseVisualStyleBackColor = true;
             this.uxClose.Click += new System.EventHandler(this.uxClose_Click);
             // 
-            // pictureBox1
+            // uxLogo
             // 
-            this.pictureBox1.Image = global::RotationEditor.Properties.Resources.logo_ren;
-            this.pictureBox1.Location = new System.Drawing.Point(0, 0);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(496, 96);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.TabIndex = 18;
-            this.pictureBox1.TabStop = false;
+            this.uxLogo.Image = global::RotationEditor.Properties.Resources.logo_ren;
+            this.uxLogo.Location = new System.Drawing.Point(0, 0);
+            this.uxLogo.Name = "uxLogo";
+            this.uxLogo.Size = new System.Drawing.Size(496, 96);
+            this.uxLogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.uxLogo.TabIndex = 18;
+            this.uxLogo.TabStop = false;
             // 
-            // label1
+            // uxCopyright
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Tahoma", 7F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(191, 306);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(111, 12);
-            this.label1.TabIndex = 19;
-            this.label1.Text = "Copyright © 2008 Robin";
+            this.uxCopyright.AutoSize = true;
+            this.uxCopyright.Font = new System.Drawing.Font("Tahoma", 7F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.uxCopyright.Location = new System.Drawing.Point(191, 306);
+            this.uxCopyright.Name = "uxCopyright";
+            this.uxCopyright.Size = new System.Drawing.Size(111, 12);
+            this.uxCopyright.TabIndex = 19;
+            this.uxCopyright.Text = "Copyright © 2008 Robin";
             // 
             // uxMainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(492, 423);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.uxCopyright);
+            this.Controls.Add(this.uxLogo);
             this.Controls.Add(this.uxClose);
             this.Controls.Add(this.uxLoadMaps);
             this.Controls.Add(this.uxBrowseConfig);
@@ -278,7 +278,7 @@ namespace RotationEditor {
             this.Text = "C&C Renegade Rotation Editor";
             this.uxAvailableMapsGroup.ResumeLayout(false);
             this.uxInstalledMapsGroup.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uxLogo)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -303,7 +303,7 @@ namespace RotationEditor {
         private System.Windows.Forms.Button uxBrowseConfig;
         private System.Windows.Forms.Button uxLoadMaps;
         private System.Windows.Forms.Button uxClose;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.PictureBox uxLogo;
+        private System.Windows.Forms.Label uxCopyright;
     }
 }

@@ -77,7 +77,7 @@ namespace RotationEditor.Tests {
         [Fact]
         public void StartShowsLogoAndIcon() {
             Assert.Equal("C&C Renegade Rotation Editor", m_Form.Text);
-            Assert.NotNull(Find<PictureBox>("pictureBox1").Image);
+            Assert.NotNull(Find<PictureBox>("uxLogo").Image);
             Assert.NotNull(m_Form.Icon);
         }
 
