@@ -10,7 +10,7 @@ namespace RotationEditor {
 
         private Regex m_MapValidator = new Regex("MapName(\\d+)=(\\S+)");
         private StringBuilder m_ServerConfig = new StringBuilder();
-        private Boolean load = false;
+        private Boolean m_Loaded = false;
         private StreamReader m_ServerConfigFile;
 
         public uxMainForm() {
@@ -28,11 +28,11 @@ namespace RotationEditor {
             if ((uxMapDirectory.Text == String.Empty) || (uxConfigPath.Text == String.Empty))
                 MessageBox.Show("Please configure the directories above to point to their needed paths", "Path Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             else {
-                if (load) {
+                if (m_Loaded) {
                     uxAvailableMaps.Items.Clear();
                     uxInstalledMaps.Items.Clear();
                     m_ServerConfig.Length = 0;
-                    load = false;
+                    m_Loaded = false;
                 }
                 DirectoryInfo d = new DirectoryInfo(uxMapDirectory.Text);
                 foreach (FileInfo fi in d.GetFiles("*.mix")) {
@@ -41,25 +41,25 @@ namespace RotationEditor {
                 if (m_ServerConfigFile != null)
                     m_ServerConfigFile.Close();
                 m_ServerConfigFile = new StreamReader(uxConfigPath.Text);
-                String temp;
-                String temp_mapname;
-                while ((temp = m_ServerConfigFile.ReadLine()) != null) {
-                    if (!temp.StartsWith(";")) {
-                        if (m_MapValidator.IsMatch(temp)) {
-                            temp_mapname = m_MapValidator.Match(temp).Groups[2].Value;
-                            uxInstalledMaps.Items.Add(temp_mapname);
-                            if (uxAvailableMaps.Items.Contains(temp_mapname))
-                                uxAvailableMaps.Items.Remove(temp_mapname);
+                String line;
+                String mapName;
+                while ((line = m_ServerConfigFile.ReadLine()) != null) {
+                    if (!line.StartsWith(";")) {
+                        if (m_MapValidator.IsMatch(line)) {
+                            mapName = m_MapValidator.Match(line).Groups[2].Value;
+                            uxInstalledMaps.Items.Add(mapName);
+                            if (uxAvailableMaps.Items.Contains(mapName))
+                                uxAvailableMaps.Items.Remove(mapName);
                         }
                         else {
-                            if (!temp.StartsWith("MapName=") && !temp.Equals(String.Empty))
-                                m_ServerConfig.AppendLine(temp);
+                            if (!line.StartsWith("MapName=") && !line.Equals(String.Empty))
+                                m_ServerConfig.AppendLine(line);
                         }
                     }
                     else
-                        m_ServerConfig.AppendLine(temp);
+                        m_ServerConfig.AppendLine(line);
                 }
-                load = true;
+                m_Loaded = true;
             }
         }
 
